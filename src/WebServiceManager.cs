@@ -238,8 +238,8 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if(ToManagerDatabase)
-                    return GetDataSet(-1, commandType, SQL, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, false);
-                return GetDataSet(ApplicationInformation.CD_CONTRACT, commandType, SQL, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, false);
+                    return GetDataSet(-1, commandType, SQL, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccesData);
+                return GetDataSet(ApplicationInformation.CD_CONTRACT, commandType, SQL, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccesData);
             }
             catch
             {
@@ -649,8 +649,8 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    return GetDataSetNoEncoding(-1, commandType, SQL, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, false);
-                return GetDataSetNoEncoding(ApplicationInformation.CD_CONTRACT, commandType, SQL, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, false);
+                    return GetDataSetNoEncoding(-1, commandType, SQL, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccesData);
+                return GetDataSetNoEncoding(ApplicationInformation.CD_CONTRACT, commandType, SQL, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccesData);
             }
             catch
             {
@@ -765,7 +765,7 @@ namespace MIVOTO.Common.WebService
         {
             try
             {
-                EntryCommon(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                EntryCommon(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -777,9 +777,9 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    EntryCommon(-1, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    EntryCommon(-1, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
                 else
-                    EntryCommon(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    EntryCommon(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -905,7 +905,7 @@ namespace MIVOTO.Common.WebService
         {
             try
             {
-                EntryCommonNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                EntryCommonNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -917,9 +917,9 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    EntryCommonNoEncoding(-1, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    EntryCommonNoEncoding(-1, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
                 else
-                    EntryCommonNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    EntryCommonNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -988,7 +988,7 @@ namespace MIVOTO.Common.WebService
         {
             try
             {
-                return EntryCommonOut(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                return EntryCommonOut(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -1000,8 +1000,8 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    return EntryCommonOut(-1, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
-                return EntryCommonOut(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    return EntryCommonOut(-1, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
+                return EntryCommonOut(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -1080,7 +1080,7 @@ namespace MIVOTO.Common.WebService
         {
             try
             {
-                return EntryCommonOutNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                return EntryCommonOutNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -1092,9 +1092,9 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    return EntryCommonOutNoEncoding(-1, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    return EntryCommonOutNoEncoding(-1, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
                 else
-                    return EntryCommonOutNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    return EntryCommonOutNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -1157,8 +1157,8 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    return EntryCommonOutKeyColumns(-1, dataSet, KeyColumns, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
-                return EntryCommonOutKeyColumns(ApplicationInformation.CD_CONTRACT, dataSet, KeyColumns, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    return EntryCommonOutKeyColumns(-1, dataSet, KeyColumns, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
+                return EntryCommonOutKeyColumns(ApplicationInformation.CD_CONTRACT, dataSet, KeyColumns, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -1180,7 +1180,7 @@ namespace MIVOTO.Common.WebService
                             Form = "NaN";
                         if (ApplicationInformation.CompressData)
                         {
-                            return MIVOTO_Compress.CompressManager.DecompressDataSet(Service.EntryCommonOutKeyColumns(CD_CONTRACT, MIVOTO_Compress.CompressManager.CompressDataSet(dataSet), KeyColumns, commandTimeOut, ConvertToWebServiceIsolationLevel(isolationLevel), UserID, IPAddress, Form));
+                            return MIVOTO_Compress.CompressManager.DecompressDataSet(Service.EntryCommonOutKeyColumns(CD_CONTRACT, MIVOTO_Compress.CompressManager.CompressDataSet(dataSet.GetChanges()), KeyColumns, commandTimeOut, ConvertToWebServiceIsolationLevel(isolationLevel), UserID, IPAddress, Form));
                         }
                         else
                         {
@@ -1226,8 +1226,8 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    return EntryCommonOutKeyColumnsNoEncoding(-1, dataSet, KeyColumns, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
-                return EntryCommonOutKeyColumnsNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, KeyColumns, commandTimeOut, DefaultIsolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form);
+                    return EntryCommonOutKeyColumnsNoEncoding(-1, dataSet, KeyColumns, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
+                return EntryCommonOutKeyColumnsNoEncoding(ApplicationInformation.CD_CONTRACT, dataSet, KeyColumns, commandTimeOut, isolationLevel, UserID, IPAddress, Form);
             }
             catch
             {
@@ -1550,9 +1550,9 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    ExecuteProcedure(-1, ProcedureName, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, LogSuccessData);
+                    ExecuteProcedure(-1, ProcedureName, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccessData);
                 else
-                    ExecuteProcedure(ApplicationInformation.CD_CONTRACT, ProcedureName, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, LogSuccessData);
+                    ExecuteProcedure(ApplicationInformation.CD_CONTRACT, ProcedureName, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccessData);
             }
             catch
             {
@@ -1682,8 +1682,8 @@ namespace MIVOTO.Common.WebService
             try
             {
                 if (ToManagerDatabase)
-                    return ExecuteProcedureOut(-1, ProcedureName, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, LogSuccessData);
-                return ExecuteProcedureOut(ApplicationInformation.CD_CONTRACT, ProcedureName, Params, commandTimeOut, isolationLevel, ApplicationInformation.CD_USER, ApplicationInformation.NO_USERIP, Form, LogSuccessData);
+                    return ExecuteProcedureOut(-1, ProcedureName, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccessData);
+                return ExecuteProcedureOut(ApplicationInformation.CD_CONTRACT, ProcedureName, Params, commandTimeOut, isolationLevel, UserID, IPAddress, Form, LogSuccessData);
             }
             catch
             {

@@ -1,5 +1,7 @@
+using System;
 using System.Data;
 using System.Linq;
+using System.Web.Services.Protocols;
 using Xunit;
 
 namespace MIVOTO.Common.WebService.Tests
@@ -40,6 +42,13 @@ namespace MIVOTO.Common.WebService.Tests
                 items.Tables[0].Rows[2].Delete();
                 manager.EntryCommonNoEncoding(items, "Test");
                 Assert.Equal(new[] { "B 20", "Z 1" }, Rows(manager, "SELECT * FROM TB_ENTRY ORDER BY CD_ITEM"));
+
+                // A failed save names in the fail log the user and address that the caller gave.
+                string user = "CLERK" + Guid.NewGuid().ToString("N");
+                items = Load(manager, "TB_ENTRY_MISSING", "SELECT 'D' AS CD_ITEM");
+                items.Tables[0].Rows[0].SetAdded();
+                Assert.Throws<SoapException>(() => manager.EntryCommon(items, manager.DefaultCommandTimeOut, IsolationLevel.Serializable, user, "127.0.0.9", "Test"));
+                Assert.Contains(user + " 127.0.0.9 Test", manager.GetServerFailLog(DateTime.Now.ToString("yyyy-MM-dd")));
             }
         }
 
