@@ -1271,15 +1271,11 @@ namespace MIVOTO.Common.WebService
         {
             try
             {
-                NetworkCredential myCredential;
-
-                myCredential = new NetworkCredential("", "");
-
                 Service = new MIVOTO.Common.WebService.MIVOTOWebService.MIVOTO();
 
                 if (ApplicationInformation.SecurityUserID.Length > 0 && ApplicationInformation.SecurityPassword.Length > 0)
                 {
-                    Service.Credentials = myCredential;
+                    Service.Credentials = new NetworkCredential("", "");
                 }
 
                 SetWebServiceTimeOut(DefaultWebServiceTimeOut);
