@@ -288,7 +288,7 @@ namespace MIVOTO.Common.WebService
             {
                 if (ApplicationInformation.IsDeveloper == true)
                 {
-                    MIVOTO.Shared.Common.Msg.Debug(SQL.ToString());
+                    MIVOTO.Shared.Common.Msg.Debug(SQL);
                     throw;
                 }
                 else
@@ -441,7 +441,7 @@ namespace MIVOTO.Common.WebService
             {
                 if (ApplicationInformation.IsDeveloper == true)
                 {
-                    MIVOTO.Shared.Common.Msg.Debug(SQL.ToString());
+                    MIVOTO.Shared.Common.Msg.Debug(SQL);
                     throw;
                 }
                 else
@@ -677,7 +677,7 @@ namespace MIVOTO.Common.WebService
             {
                 if (ApplicationInformation.IsDeveloper == true)
                 {
-                    MIVOTO.Shared.Common.Msg.Debug(SQL.ToString());
+                    MIVOTO.Shared.Common.Msg.Debug(SQL);
                     throw;
                 }
                 else
