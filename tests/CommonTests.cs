@@ -39,7 +39,7 @@ namespace MIVOTO.Common.WebService.Tests
             {
                 ApplicationInformation.CD_USER = "NAN" + Guid.NewGuid().ToString("N");
 
-                Assert.Throws<SoapException>(() => manager.GetDataSet(1001, CommandType.Text, "SELECT * FROM TB_NAN_MISSING"));
+                Assert.Throws<SoapException>(() => manager.GetDataSet(ApplicationInformation.CD_CONTRACT, CommandType.Text, "SELECT * FROM TB_NAN_MISSING"));
 
                 Assert.Contains(ApplicationInformation.CD_USER + " " + ApplicationInformation.NO_USERIP + " NaN" + Environment.NewLine, manager.GetServerFailLog(Today));
             }

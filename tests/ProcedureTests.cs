@@ -7,6 +7,8 @@ using Xunit;
 
 namespace MIVOTO.Common.WebService.Tests
 {
+    using ApplicationInformation = MIVOTO.Common.ApplicationInformation.ApplicationInformation;
+
     public class ProcedureTests
     {
         private static DataParameter[] Item(string name, int quantity)
@@ -44,7 +46,7 @@ namespace MIVOTO.Common.WebService.Tests
                 manager.ExecuteProcedure("SP_PROC_ADD", Item("B", 2), "Test");
                 Assert.Equal(new[] { "A 1", "B 2" }, Rows(manager));
 
-                manager.ExecuteProcedureAsync(1001, "SP_PROC_ADD", Item("C", 3), manager.DefaultCommandTimeOut, manager.DefaultIsolationLevel, "TESTER", "", "Test", false);
+                manager.ExecuteProcedureAsync(ApplicationInformation.CD_CONTRACT, "SP_PROC_ADD", Item("C", 3), manager.DefaultCommandTimeOut, manager.DefaultIsolationLevel, ApplicationInformation.CD_USER, "", "Test", false);
                 Stopwatch waited = Stopwatch.StartNew();
                 while (Rows(manager).Length < 3 && waited.Elapsed.TotalSeconds < 30)
                     Thread.Sleep(100);
